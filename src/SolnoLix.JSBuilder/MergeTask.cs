@@ -30,7 +30,7 @@ namespace SolnoLix.JSBuilder
 
                 File.Create(OutputFile).Close(); // create output file
 
-                var date = DateTime.Now.ToString("yyyyMMdd.hhmm");
+                var date = DateTime.Now.ToString("yyyyMMdd.HHmm");
                 File.AppendAllText(OutputFile, "// last build: " + date + "\n"); // add date to top of file.
 
                 foreach (var file in files)
