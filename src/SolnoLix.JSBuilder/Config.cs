@@ -19,9 +19,9 @@ namespace SolnoLix.JSBuilder
 
         public static Config LoadFromXml()
         {
-            var x = new XmlSerializer(typeof(Config));
+            var serializer = new XmlSerializer(typeof(Config));
             var reader = File.Open("config.xml", FileMode.Open);
-            var config = x.Deserialize(reader) as Config;
+            var config = serializer.Deserialize(reader) as Config;
             reader.Close();
 
             return config;
